@@ -1,7 +1,5 @@
 namespace Teamcenter.Schemas.Asbasmalignment._2009_06.Asbasmalignment {
-    using System;
     using System.Collections;
-    using System.Collections.Generic;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -22,8 +20,8 @@ namespace Teamcenter.Schemas.Asbasmalignment._2009_06.Asbasmalignment {
                 this.OutputField = value;
             }
         }
-        public System.Collections.ArrayList getOutput() {
-            if ((this.OutputField == null)) {
+        public ArrayList getOutput() {
+            if (this.OutputField == null) {
                 return new ArrayList();
             }
             else {

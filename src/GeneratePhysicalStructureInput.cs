@@ -1,7 +1,5 @@
 namespace Teamcenter.Schemas.Asbasmalignment._2009_06.Asbasmalignment {
-    using System;
     using System.Collections;
-    using System.Collections.Generic;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -21,8 +19,8 @@ namespace Teamcenter.Schemas.Asbasmalignment._2009_06.Asbasmalignment {
                 this.InputField = value;
             }
         }
-        public System.Collections.ArrayList getInput() {
-            if ((this.InputField == null)) {
+        public ArrayList getInput() {
+            if (this.InputField == null) {
                 return new ArrayList();
             }
             else {
